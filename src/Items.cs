@@ -181,12 +181,8 @@ namespace Pokesav_Advance
             temp.WriteByte(Convert.ToByte(Item / 0x100));
             temp.WriteByte(Convert.ToByte(Amount - (Amount / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Amount / 0x100));
-            // The new text is inserted above the old entry, which pushes the old entry down one
-            // row. Stepping the selection back and removing the row below replaces the text in
-            // place, and the selection change re-reads the slot just written.
-            listBox_Items.Items.Insert(listBox_Items.SelectedIndex, comboBox_Items.Text + " x" + numericUpDown_Items.Value.ToString());
-            listBox_Items.SelectedIndex -= 1;
-            listBox_Items.Items.RemoveAt(listBox_Items.SelectedIndex + 1);
+            // The new text replaces the row's text in place, and the selection stays on the row.
+            listBox_Items.Items[listBox_Items.SelectedIndex] = comboBox_Items.Text + " x" + numericUpDown_Items.Value.ToString();
         }
 
         private void listBox_Pokeballs_SelectedIndexChanged(object sender, EventArgs e)
@@ -233,9 +229,7 @@ namespace Pokesav_Advance
             temp.WriteByte(Convert.ToByte(Item / 0x100));
             temp.WriteByte(Convert.ToByte(Amount - (Amount / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Amount / 0x100));
-            listBox_Pokeballs.Items.Insert(listBox_Pokeballs.SelectedIndex, comboBox_Pokeballs.Text + " x" + numericUpDown_Pokeballs.Value.ToString());
-            listBox_Pokeballs.SelectedIndex -= 1;
-            listBox_Pokeballs.Items.RemoveAt(listBox_Pokeballs.SelectedIndex + 1);
+            listBox_Pokeballs.Items[listBox_Pokeballs.SelectedIndex] = comboBox_Pokeballs.Text + " x" + numericUpDown_Pokeballs.Value.ToString();
         }
 
         private void button_TMHM_Modify_Click(object sender, EventArgs e)
@@ -247,9 +241,7 @@ namespace Pokesav_Advance
             temp.WriteByte(Convert.ToByte(Item / 0x100));
             temp.WriteByte(Convert.ToByte(Amount - (Amount / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Amount / 0x100));
-            listBox_TMHM.Items.Insert(listBox_TMHM.SelectedIndex, comboBox_TMHM.Text + " x" + numericUpDown_TMHM.Value.ToString());
-            listBox_TMHM.SelectedIndex -= 1;
-            listBox_TMHM.Items.RemoveAt(listBox_TMHM.SelectedIndex + 1);
+            listBox_TMHM.Items[listBox_TMHM.SelectedIndex] = comboBox_TMHM.Text + " x" + numericUpDown_TMHM.Value.ToString();
         }
 
         private void button_Berries_Modify_Click(object sender, EventArgs e)
@@ -261,9 +253,7 @@ namespace Pokesav_Advance
             temp.WriteByte(Convert.ToByte(Item / 0x100));
             temp.WriteByte(Convert.ToByte(Amount - (Amount / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Amount / 0x100));
-            listBox_Berries.Items.Insert(listBox_Berries.SelectedIndex, comboBox_Berries.Text + " x" + numericUpDown_Berries.Value.ToString());
-            listBox_Berries.SelectedIndex -= 1;
-            listBox_Berries.Items.RemoveAt(listBox_Berries.SelectedIndex + 1);
+            listBox_Berries.Items[listBox_Berries.SelectedIndex] = comboBox_Berries.Text + " x" + numericUpDown_Berries.Value.ToString();
         }
 
         private void button_KeyItems_Modify_Click(object sender, EventArgs e)
@@ -276,9 +266,7 @@ namespace Pokesav_Advance
             temp.WriteByte(Convert.ToByte(Item / 0x100));
             temp.WriteByte(Convert.ToByte(Amount - (Amount / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Amount / 0x100));
-            listBox_KeyItems.Items.Insert(listBox_KeyItems.SelectedIndex, comboBox_KeyItems.Text + " x1");
-            listBox_KeyItems.SelectedIndex -= 1;
-            listBox_KeyItems.Items.RemoveAt(listBox_KeyItems.SelectedIndex + 1);
+            listBox_KeyItems.Items[listBox_KeyItems.SelectedIndex] = comboBox_KeyItems.Text + " x1";
         }
 
         private void button_Items_Remove_Click(object sender, EventArgs e)
@@ -289,9 +277,7 @@ namespace Pokesav_Advance
             // A cleared slot holds item 0 and quantity 0, and 0 masked with Key is Key itself.
             temp.WriteByte(Convert.ToByte(Key - (Key / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Key / 0x100));
-            listBox_Items.Items.Insert(listBox_Items.SelectedIndex, "NONE x0");
-            listBox_Items.SelectedIndex -= 1;
-            listBox_Items.Items.RemoveAt(listBox_Items.SelectedIndex + 1);
+            listBox_Items.Items[listBox_Items.SelectedIndex] = "NONE x0";
             // After clearing, the selection moves up one row unless it is already on the first.
             if (listBox_Items.SelectedIndex != 0)
                 listBox_Items.SelectedIndex -= 1;
@@ -304,9 +290,7 @@ namespace Pokesav_Advance
             temp.WriteByte(0x00);
             temp.WriteByte(Convert.ToByte(Key - (Key / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Key / 0x100));
-            listBox_Pokeballs.Items.Insert(listBox_Pokeballs.SelectedIndex, "NONE x0");
-            listBox_Pokeballs.SelectedIndex -= 1;
-            listBox_Pokeballs.Items.RemoveAt(listBox_Pokeballs.SelectedIndex + 1);
+            listBox_Pokeballs.Items[listBox_Pokeballs.SelectedIndex] = "NONE x0";
             if (listBox_Pokeballs.SelectedIndex != 0)
                 listBox_Pokeballs.SelectedIndex -= 1;
         }
@@ -318,9 +302,7 @@ namespace Pokesav_Advance
             temp.WriteByte(0x00);
             temp.WriteByte(Convert.ToByte(Key - (Key / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Key / 0x100));
-            listBox_TMHM.Items.Insert(listBox_TMHM.SelectedIndex, "NONE x0");
-            listBox_TMHM.SelectedIndex -= 1;
-            listBox_TMHM.Items.RemoveAt(listBox_TMHM.SelectedIndex + 1);
+            listBox_TMHM.Items[listBox_TMHM.SelectedIndex] = "NONE x0";
             if (listBox_TMHM.SelectedIndex != 0)
                 listBox_TMHM.SelectedIndex -= 1;
         }
@@ -332,9 +314,7 @@ namespace Pokesav_Advance
             temp.WriteByte(0x00);
             temp.WriteByte(Convert.ToByte(Key - (Key / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Key / 0x100));
-            listBox_Berries.Items.Insert(listBox_Berries.SelectedIndex, "NONE x0");
-            listBox_Berries.SelectedIndex -= 1;
-            listBox_Berries.Items.RemoveAt(listBox_Berries.SelectedIndex + 1);
+            listBox_Berries.Items[listBox_Berries.SelectedIndex] = "NONE x0";
             if (listBox_Berries.SelectedIndex != 0)
                 listBox_Berries.SelectedIndex -= 1;
         }
@@ -346,9 +326,7 @@ namespace Pokesav_Advance
             temp.WriteByte(0x00);
             temp.WriteByte(Convert.ToByte(Key - (Key / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Key / 0x100));
-            listBox_KeyItems.Items.Insert(listBox_KeyItems.SelectedIndex, "NONE x0");
-            listBox_KeyItems.SelectedIndex -= 1;
-            listBox_KeyItems.Items.RemoveAt(listBox_KeyItems.SelectedIndex + 1);
+            listBox_KeyItems.Items[listBox_KeyItems.SelectedIndex] = "NONE x0";
             if (listBox_KeyItems.SelectedIndex != 0)
                 listBox_KeyItems.SelectedIndex -= 1;
         }
@@ -371,9 +349,7 @@ namespace Pokesav_Advance
             temp.WriteByte(Convert.ToByte(Item / 0x100));
             temp.WriteByte(Convert.ToByte(Amount - (Amount / 0x100 * 0x100)));
             temp.WriteByte(Convert.ToByte(Amount / 0x100));
-            listBox_PC.Items.Insert(listBox_PC.SelectedIndex, comboBox_PC.Text + " x" + numericUpDown_PC.Value.ToString());
-            listBox_PC.SelectedIndex -= 1;
-            listBox_PC.Items.RemoveAt(listBox_PC.SelectedIndex + 1);
+            listBox_PC.Items[listBox_PC.SelectedIndex] = comboBox_PC.Text + " x" + numericUpDown_PC.Value.ToString();
         }
 
         private void button_PC_Remove_Click(object sender, EventArgs e)
@@ -384,9 +360,7 @@ namespace Pokesav_Advance
             temp.WriteByte(0x00);
             temp.WriteByte(0x00);
             temp.WriteByte(0x00);
-            listBox_PC.Items.Insert(listBox_PC.SelectedIndex, "NONE x0");
-            listBox_PC.SelectedIndex -= 1;
-            listBox_PC.Items.RemoveAt(listBox_PC.SelectedIndex + 1);
+            listBox_PC.Items[listBox_PC.SelectedIndex] = "NONE x0";
             if (listBox_PC.SelectedIndex != 0)
                 listBox_PC.SelectedIndex -= 1;
         }
