@@ -158,6 +158,14 @@ namespace Pokesav_Advance
 
 		private void button_Generate_Click(object sender, System.EventArgs e)
 		{
+			// Text typed into the nature or Unown box that names none of its items leaves no
+			// selection, and no draw would match it.
+			if((Main.DexEdit == false && comboBox_Nature.SelectedIndex == -1) ||
+				(comboBox_Unown.Enabled == true && comboBox_Unown.SelectedIndex == -1))
+			{
+				MessageBox.Show("Choose a nature or letter from its list.", "PID Generator");
+				return;
+			}
 			Random random = new Random();
 			uint Hi = 0;
 			uint Lo = 0;

@@ -60,6 +60,12 @@ namespace Pokesav_Advance.Tests
                 Assert.Equal("Own Tempo", Get<ComboBox>(gen, "comboBox_Ability").Text);
                 Assert.True(Get<RadioButton>(gen, "radioButton_Male").Checked);
                 Assert.False(Get<CheckBox>(gen, "checkBox_Shiny").Checked);
+                // Typed text that names no nature leaves no selection (Mono clears it on a key
+                // press); Generate refuses it, and the PID stays.
+                Get<ComboBox>(gen, "comboBox_Nature").SelectedIndex = -1;
+                Get<ComboBox>(gen, "comboBox_Nature").Text = "xyz";
+                Answer<Form>(() => Click(gen, "button_Generate"), box => Assert.Equal("PID Generator", box.Text));
+                Assert.Equal(0x9A3B71C5, Get<NumericUpDown>(gen, "numericUpDown_PID").Value);
                 Get<ComboBox>(gen, "comboBox_Nature").SelectedIndex = 3;
                 Get<ComboBox>(gen, "comboBox_Ability").SelectedIndex = 0;
                 Get<RadioButton>(gen, "radioButton_Female").Checked = true;
@@ -79,6 +85,9 @@ namespace Pokesav_Advance.Tests
             {
                 // 0x9A3B93E7: 2 << 6 | 3 << 4 | 3 << 2 | 3 is 191, and 191 % 28 is 23.
                 Assert.Equal("X", Get<ComboBox>(gen, "comboBox_Unown").Text);
+                Get<ComboBox>(gen, "comboBox_Unown").SelectedIndex = -1;
+                Get<ComboBox>(gen, "comboBox_Unown").Text = "xyz";
+                Answer<Form>(() => Click(gen, "button_Generate"), box => Assert.Equal("PID Generator", box.Text));
                 Get<ComboBox>(gen, "comboBox_Unown").SelectedIndex = 26;
                 Click(gen, "button_Generate");
             });
