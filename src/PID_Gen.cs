@@ -265,6 +265,7 @@ namespace Pokesav_Advance
 			Main.PIDGen = Convert.ToUInt32((numericUpDown_PID.Value));
 			Form Spinda = new Pokesav_Advance.Spinda();
 			Spinda.ShowDialog();
+			Spinda.Dispose();
 			numericUpDown_PID.Value = (decimal)Main.PIDGen;
 		}
 
