@@ -51,26 +51,26 @@ namespace Pokesav_Advance
 			}
 			// 255 is genderless, 0 is male only and 254 is female only. Any other value is a
 			// threshold read in ReadPID.
-			if(Main.GenderList[(int)Main.PokemonID] == 255)
+			if(Main.GenderList[Main.PokemonID] == 255)
 			{
 				radioButton_Female.Enabled = false;
 				radioButton_Male.Enabled = false;
 			}
-			else if(Main.GenderList[(int)Main.PokemonID] == 0)
+			else if(Main.GenderList[Main.PokemonID] == 0)
 			{
 				radioButton_Female.Enabled = false;
 				radioButton_Male.Checked = true;
 			}
-			else if(Main.GenderList[(int)Main.PokemonID] == 254)
+			else if(Main.GenderList[Main.PokemonID] == 254)
 			{
 				radioButton_Male.Enabled = false;
 				radioButton_Female.Checked = true;
 			}
 			// Item order must match PID % 2: index 0 is the first ability, index 1 the second.
-			comboBox_Ability.Items.Add(Main.AbilityList[(int)Main.Ability1List[(int)Main.PokemonID]]);
-			if(Main.Ability2List[(int)Main.PokemonID] != 0)
+			comboBox_Ability.Items.Add(Main.AbilityList[Main.Ability1List[Main.PokemonID]]);
+			if(Main.Ability2List[Main.PokemonID] != 0)
 			{
-				comboBox_Ability.Items.Add(Main.AbilityList[(int)Main.Ability2List[(int)Main.PokemonID]]);
+				comboBox_Ability.Items.Add(Main.AbilityList[Main.Ability2List[Main.PokemonID]]);
 			}
 			else
 			{
@@ -85,7 +85,7 @@ namespace Pokesav_Advance
 				checkBox_Shiny.Enabled = false;
 			}
 			// ValueChanged fires only when the value changes, so ReadPID is also called directly.
-			numericUpDown_PID.Value = (decimal)Main.PIDGen;
+			numericUpDown_PID.Value = Main.PIDGen;
 			ReadPID();
 		}
 
@@ -99,10 +99,10 @@ namespace Pokesav_Advance
 			// With DexEdit set, nature, ability, gender and shininess are left as they are.
 			if(Main.DexEdit == false)
 			{
-				comboBox_Nature.SelectedIndex = Convert.ToInt32((numericUpDown_PID.Value % 25));
+				comboBox_Nature.SelectedIndex = Convert.ToInt32(numericUpDown_PID.Value % 25);
 				if(comboBox_Ability.Enabled == true)
 				{
-					comboBox_Ability.SelectedIndex = Convert.ToInt32((numericUpDown_PID.Value % 2));
+					comboBox_Ability.SelectedIndex = Convert.ToInt32(numericUpDown_PID.Value % 2);
 				}
 				else
 				{
@@ -111,7 +111,7 @@ namespace Pokesav_Advance
 				if(radioButton_Female.Enabled == true && radioButton_Male.Enabled == true)
 				{
 					// Female when the low byte is below the species' gender threshold.
-					if(numericUpDown_PID.Value % 256 < Main.GenderList[(int)Main.PokemonID])
+					if(numericUpDown_PID.Value % 256 < Main.GenderList[Main.PokemonID])
 					{
 						radioButton_Female.Checked = true;
 					}
@@ -122,9 +122,9 @@ namespace Pokesav_Advance
 				}
 				// Shiny when TID ^ SID ^ upper 16 bits ^ lower 16 bits is below 8. The subtraction
 				// leaves the lower 16 bits of the value.
-				if(((PokemonEditor.TID ^ PokemonEditor.SID ^
+				if((PokemonEditor.TID ^ PokemonEditor.SID ^
 					((uint)numericUpDown_PID.Value >> 16) ^
-					((uint)numericUpDown_PID.Value - (((uint)numericUpDown_PID.Value >> 16) << 16)))) < 8)
+					((uint)numericUpDown_PID.Value - (((uint)numericUpDown_PID.Value >> 16) << 16))) < 8)
 				{
 					checkBox_Shiny.Checked = true;
 				}
@@ -137,10 +137,10 @@ namespace Pokesav_Advance
 			{
 				// Packs the low two bits of each byte into one 8-bit number, then takes it mod 28.
 				// For 0x00000105: 1 + 4 = 5, which is "F".
-				comboBox_Unown.SelectedIndex = (int)(((((uint)numericUpDown_PID.Value & 0x3)+
+				comboBox_Unown.SelectedIndex = (int)((((uint)numericUpDown_PID.Value & 0x3)+
 					(((uint)numericUpDown_PID.Value & 0x300) >> 6)+
 					(((uint)numericUpDown_PID.Value & 0x30000) >> 12)+
-					(((uint)numericUpDown_PID.Value & 0x3000000) >> 18)) % 28));
+					(((uint)numericUpDown_PID.Value & 0x3000000) >> 18)) % 28);
 			}
 			if(groupBox_Wurmple.Enabled == true)
 			{
@@ -188,7 +188,7 @@ namespace Pokesav_Advance
 					Lo = (uint)random.Next(0,65536);
 					// A plain draw that lands shiny is rejected, so an unticked box always gives a
 					// non-shiny value.
-					if(((PokemonEditor.TID ^ PokemonEditor.SID ^ (Hi ^ Lo))) < 8)
+					if((PokemonEditor.TID ^ PokemonEditor.SID ^ (Hi ^ Lo)) < 8)
 					{
 						BadPID = true;
 					}
@@ -206,7 +206,7 @@ namespace Pokesav_Advance
 					}
 					if(radioButton_Female.Enabled == true && radioButton_Male.Enabled == true)
 					{
-						if((PID % 256) < Main.GenderList[(int)Main.PokemonID])
+						if((PID % 256) < Main.GenderList[Main.PokemonID])
 						{
 							if(radioButton_Male.Checked == true)
 							{
@@ -250,23 +250,23 @@ namespace Pokesav_Advance
 					}
 				}
 			}
-			numericUpDown_PID.Value = (decimal)PID;
+			numericUpDown_PID.Value = PID;
 		}
 
 		private void PID_Gen_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			Main.PIDGen = Convert.ToUInt32((numericUpDown_PID.Value));
+			Main.PIDGen = Convert.ToUInt32(numericUpDown_PID.Value);
 		}
 
 		private void button_Spinda_Click(object sender, System.EventArgs e)
 		{
 			// The value passes to the Spinda dialog through Main.PIDGen and is read back after it
 			// closes.
-			Main.PIDGen = Convert.ToUInt32((numericUpDown_PID.Value));
-			Form Spinda = new Pokesav_Advance.Spinda();
+			Main.PIDGen = Convert.ToUInt32(numericUpDown_PID.Value);
+			Form Spinda = new Spinda();
 			Spinda.ShowDialog();
 			Spinda.Dispose();
-			numericUpDown_PID.Value = (decimal)Main.PIDGen;
+			numericUpDown_PID.Value = Main.PIDGen;
 		}
 
 		/// <summary>
