@@ -34,7 +34,7 @@ namespace Pokesav_Advance
             // other way drops them, including the caps applied during load. The Write needs
             // Block_01 to hold at least 4096 bytes.
             temp.Write(Main.Block_01.ToArray(), 0, 4096);
-            temp.Position = (int)Main.ItemMainOffset;
+            temp.Position = Main.ItemMainOffset;
             // Each slot is 4 bytes: the item id, then the masked quantity, both 16-bit
             // little-endian. If a size is not a multiple of 4, its tail is left unread.
             for (int i = 0; i < Main.ItemMainSize / 4; i++)
@@ -63,7 +63,7 @@ namespace Pokesav_Advance
                 }
                 listBox_Items.Items.Add(Main.ItemList[Item] + " x" + Amount.ToString());
             }
-            temp.Position = (int)Main.ItemKeyOffset;
+            temp.Position = Main.ItemKeyOffset;
             for (int i = 0; i < Main.ItemKeySize / 4; i++)
             {
                 Item = Convert.ToUInt16(temp.ReadByte() + temp.ReadByte() * 256);
@@ -80,7 +80,7 @@ namespace Pokesav_Advance
                 }
                 listBox_KeyItems.Items.Add(Main.ItemList[Item] + " x" + Amount.ToString());
             }
-            temp.Position = (int)Main.ItemBallOffset;
+            temp.Position = Main.ItemBallOffset;
             for (int i = 0; i < Main.ItemBallSize / 4; i++)
             {
                 Item = Convert.ToUInt16(temp.ReadByte() + temp.ReadByte() * 256);
@@ -96,7 +96,7 @@ namespace Pokesav_Advance
                 }
                 listBox_Pokeballs.Items.Add(Main.ItemList[Item] + " x" + Amount.ToString());
             }
-            temp.Position = (int)Main.ItemTMOffset;
+            temp.Position = Main.ItemTMOffset;
             for (int i = 0; i < Main.ItemTMSize / 4; i++)
             {
                 Item = Convert.ToUInt16(temp.ReadByte() + temp.ReadByte() * 256);
@@ -112,7 +112,7 @@ namespace Pokesav_Advance
                 }
                 listBox_TMHM.Items.Add(Main.ItemList[Item] + " x" + Amount.ToString());
             }
-            temp.Position = (int)Main.ItemBerryOffset;
+            temp.Position = Main.ItemBerryOffset;
             for (int i = 0; i < Main.ItemBerrySize / 4; i++)
             {
                 Item = Convert.ToUInt16(temp.ReadByte() + temp.ReadByte() * 256);
@@ -129,7 +129,7 @@ namespace Pokesav_Advance
                 }
                 listBox_Berries.Items.Add(Main.ItemList[Item] + " x" + Amount.ToString());
             }
-            temp.Position = (int)Main.ItemPCOffset;
+            temp.Position = Main.ItemPCOffset;
             for (int i = 0; i < Main.ItemPCSize / 4; i++)
             {
                 Item = Convert.ToUInt16(temp.ReadByte() + temp.ReadByte() * 256);
